@@ -387,7 +387,7 @@ namespace QQCollect
 				string value = Tools.uxtime(item.LastSpeakTime);
 				// Downloads each shown member's avatar synchronously, one web request per row, so
 				// every redraw blocks while up to 13 images load.
-				Image image = Image.FromStream(WebRequest.Create("https://q4.qlogo.cn/g?b=qq&nk=" + item.QqNum + "&s=100").GetResponse().GetResponseStream());
+				Image image = Image.FromStream(new MemoryStream(new WebClient().DownloadData(QQUrl.AVATAR + item.QqNum + "&s=100")));
 				image = Tools.cutEllipse(image, new Rectangle(0, 0, image.Width, image.Height), new Size(25, 25));
 				// The value order must match the column order: mem, avater, nic_name, qq_name,
 				// sex, q_age, join_time, last_speak_time.

@@ -1,0 +1,123 @@
+/*
+ * Starts the stand-in QQ service once on a free port, points QQ_HOST at it before any address is
+ * read, and runs every window on one UI thread that the tests share. Controls are reached and
+ * clicked the way a user's clicks reach them: through their own handlers.
+ */
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace QQCollect.Tests
+{
+    static class Harness
+    {
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        private static Form1 form1;
+
+        static Harness()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "stubs", "qq_server.py")))
+            {
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            }
+            Process server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(root, "stubs", "qq_server.py") + "\" --port 0")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            string line = server.StandardOutput.ReadLine();
+            Environment.SetEnvironmentVariable("QQ_HOST", line.Substring(line.IndexOf("http")));
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => server.Kill();
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action action in work.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        /// <summary>Runs a test body on the UI thread and rethrows what it throws.</summary>
+        public static void Ui(Action body)
+        {
+            Exception error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    try { body(); }
+                    catch (Exception e) { error = e; }
+                    done.Set();
+                });
+                done.Wait();
+            }
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        public static void WaitFor(Func<bool> done, int seconds = 30)
+        {
+            DateTime until = DateTime.Now.AddSeconds(seconds);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < until, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>The start window, signed in and listing its groups.</summary>
+        public static Form1 SignedIn()
+        {
+            if (form1 == null)
+            {
+                form1 = new Form1();
+                form1.Show();
+            }
+            WaitFor(() => Get<ListView>(form1, "lv_quns").Items.Count > 0);
+            return form1;
+        }
+
+        /// <summary>Opens a listed group as a user does, and waits for its members.</summary>
+        public static QQunForm Open(int index)
+        {
+            ListView list = Get<ListView>(SignedIn(), "lv_quns");
+            list.Items[index].Selected = true;
+            Raise(list, "OnItemActivate");
+            QQunForm form = Application.OpenForms.OfType<QQunForm>().Last();
+            WaitFor(() => !Get<Panel>(form, "pl_wait").Visible && Get<Label>(form, "lb_page").Text == "1");
+            return form;
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Click(object form, string control)
+        {
+            Raise(Get<Control>(form, control), "OnClick");
+        }
+
+        private static void Raise(Control control, string method)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
+        }
+    }
+}
