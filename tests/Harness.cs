@@ -18,11 +18,23 @@ using Xunit;
 
 namespace QQCollect.Tests
 {
+    /// <summary>Every test class shares the service, which stops when the last test ends.</summary>
+    [CollectionDefinition("service")]
+    public class Service : ICollectionFixture<Service>, IDisposable
+    {
+        public void Dispose()
+        {
+            Harness.Stop();
+        }
+    }
+
     static class Harness
     {
         private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
 
         private static Form1 form1;
+
+        private static Process server;
 
         static Harness()
         {
@@ -31,14 +43,13 @@ namespace QQCollect.Tests
             {
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             }
-            Process server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(root, "stubs", "qq_server.py") + "\" --port 0")
+            server = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(root, "stubs", "qq_server.py") + "\" --port 0")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
             });
             string line = server.StandardOutput.ReadLine();
             Environment.SetEnvironmentVariable("QQ_HOST", line.Substring(line.IndexOf("http")));
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => server.Kill();
             Thread thread = new Thread(() =>
             {
                 foreach (Action action in work.GetConsumingEnumerable())
@@ -69,6 +80,11 @@ namespace QQCollect.Tests
             {
                 ExceptionDispatchInfo.Capture(error).Throw();
             }
+        }
+
+        public static void Stop()
+        {
+            server.Kill();
         }
 
         public static void WaitFor(Func<bool> done, int seconds = 30)

@@ -11,6 +11,7 @@ using static QQCollect.Tests.Harness;
 
 namespace QQCollect.Tests
 {
+    [Collection("service")]
     public class SignInTests
     {
         [Fact]
