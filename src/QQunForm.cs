@@ -263,8 +263,8 @@ namespace QQCollect
 			this.totalNum = 0;
 			this.lb_name.Text = QQInfo.gName;
 			this.showPage();
-			// The continuation runs on a pool thread and updates controls directly; turning off
-			// the cross-thread check is what lets those writes through without an exception.
+			// The continuation below is scheduled back onto this UI thread, where it writes to the
+			// controls.
 			Control.CheckForIllegalCrossThreadCalls = false;
 			Task<List<QunMemeber>> task = new Task<List<QunMemeber>>(delegate
 			{
@@ -319,10 +319,15 @@ namespace QQCollect
 				return this.qunMemebers;
 			});
 			task.Start();
-			// Runs after the task ends; t.Result rethrows if the task faulted.
+			// Runs on the UI thread after the task ends; a faulted task shows a message instead.
 			task.ContinueWith(delegate(Task<List<QunMemeber>> t)
 			{
 				this.pl_wait.Hide();
+				if (t.IsFaulted)
+				{
+					MessageBox.Show("请求失败,请重试", "提示");
+					return;
+				}
 				this.qunMemes = t.Result;
 				// Fills qunMemeTotal so a later reset can restore the unfiltered list.
 				for (int k = 0; k < this.qunMemes.Count<QunMemeber>(); k++)
@@ -331,7 +336,7 @@ namespace QQCollect
 				}
 				this.addGridRow();
 				this.showPage();
-			});
+			}, TaskScheduler.FromCurrentSynchronizationContext());
 		}
 
 		/// <summary>
@@ -387,8 +392,9 @@ namespace QQCollect
 				string value = Tools.uxtime(item.LastSpeakTime);
 				// Downloads each shown member's avatar synchronously, one web request per row, so
 				// every redraw blocks while up to 13 images load.
-				Image image = Image.FromStream(new MemoryStream(new WebClient().DownloadData(QQUrl.AVATAR + item.QqNum + "&s=100")));
-				image = Tools.cutEllipse(image, new Rectangle(0, 0, image.Width, image.Height), new Size(25, 25));
+				Image avatar = Image.FromStream(new MemoryStream(new WebClient().DownloadData(QQUrl.AVATAR + item.QqNum + "&s=100")));
+				Image image = Tools.cutEllipse(avatar, new Rectangle(0, 0, avatar.Width, avatar.Height), new Size(25, 25));
+				avatar.Dispose();
 				// The value order must match the column order: mem, avater, nic_name, qq_name,
 				// sex, q_age, join_time, last_speak_time.
 				this.dg_grid.Rows.Add(new object[]
@@ -1019,7 +1025,7 @@ namespace QQCollect
 		{
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
 			saveFileDialog.Title = "导出到";
-			saveFileDialog.Filter = "Excel 文件(*.xlsx)|Excel 文件(*.xls)|*.xls|*.xlsx";
+			saveFileDialog.Filter = "Excel 文件(*.xls)|*.xls|Excel 文件(*.xlsx)|*.xlsx";
 			saveFileDialog.FileName = QQInfo.gName + "_" + DateTime.Now.ToString("yyyyMMdd") + ".xlsx";
 			saveFileDialog.FilterIndex = 2;
 			saveFileDialog.RestoreDirectory = true;
@@ -1505,7 +1511,7 @@ namespace QQCollect
 			this.bt_confirm.TabIndex = 38;
 			this.bt_confirm.TextAlign = ContentAlignment.MiddleCenter;
 			this.bt_confirm.Click += new EventHandler(this.bt_confirm_Click);
-			this.bt_confirm.KeyPress += new KeyPressEventHandler(this.bt_confirm_KeyPress);
+			this.tb_page.KeyPress += new KeyPressEventHandler(this.bt_confirm_KeyPress);
 			this.label7.AutoSize = true;
 			this.label7.Font = new Font("华文新魏", 11f, FontStyle.Bold, GraphicsUnit.Point, 134);
 			this.label7.ForeColor = Color.White;

@@ -110,15 +110,44 @@ namespace QQCollect.Tests
             return form1;
         }
 
-        /// <summary>Opens a listed group as a user does, and waits for its members.</summary>
-        public static QQunForm Open(int index)
+        /// <summary>
+        /// Opens a listed group as a user does, hands the window to loading while its members
+        /// load, and waits for them.
+        /// </summary>
+        public static QQunForm Open(int index, Action<QQunForm> loading = null)
+        {
+            QQunForm form = Start(index);
+            loading?.Invoke(form);
+            WaitFor(() => !Get<Panel>(form, "pl_wait").Visible && Get<Label>(form, "lb_page").Text == "1");
+            return form;
+        }
+
+        public static QQunForm Start(int index)
         {
             ListView list = Get<ListView>(SignedIn(), "lv_quns");
             list.Items[index].Selected = true;
-            Raise(list, "OnItemActivate");
-            QQunForm form = Application.OpenForms.OfType<QQunForm>().Last();
-            WaitFor(() => !Get<Panel>(form, "pl_wait").Visible && Get<Label>(form, "lb_page").Text == "1");
-            return form;
+            Raise(list, "OnItemActivate", EventArgs.Empty);
+            return Application.OpenForms.OfType<QQunForm>().Last();
+        }
+
+        /// <summary>Closes each message box that opens until done holds; gives the last caption.</summary>
+        public static string CloseMessages(Func<bool> done)
+        {
+            string caption = null;
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (box != null)
+                {
+                    caption = box.Text;
+                    box.Close();
+                }
+            };
+            closer.Start();
+            WaitFor(done);
+            closer.Stop();
+            return caption;
         }
 
         public static T Get<T>(object owner, string name)
@@ -128,12 +157,12 @@ namespace QQCollect.Tests
 
         public static void Click(object form, string control)
         {
-            Raise(Get<Control>(form, control), "OnClick");
+            Raise(Get<Control>(form, control), "OnClick", EventArgs.Empty);
         }
 
-        private static void Raise(Control control, string method)
+        public static void Raise(Control control, string method, EventArgs args)
         {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
         }
     }
 }

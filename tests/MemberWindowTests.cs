@@ -67,6 +67,9 @@ namespace QQCollect.Tests
                 jump.Text = "9";
                 Click(form, "bt_confirm");
                 Assert.Equal(new[] { "30", "3", "3" }, Labels(form));
+                KeyPressEventArgs letter = new KeyPressEventArgs('a');
+                Raise(jump, "OnKeyPress", letter);
+                Assert.True(letter.Handled, "the page box takes digits only");
                 form.Close();
             });
         }

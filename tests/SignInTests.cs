@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using QQCollect.src.config;
 using QQCollect.src.controller;
@@ -32,7 +33,10 @@ namespace QQCollect.Tests
         {
             Ui(() =>
             {
-                QQunForm form = Open(0);
+                Thread ui = Thread.CurrentThread;
+                bool elsewhere = false;
+                QQunForm form = Open(0, f => Get<DataGridView>(f, "dg_grid").RowsAdded += (s, e) => elsewhere |= Thread.CurrentThread != ui);
+                Assert.False(elsewhere, "rows were added off the UI thread");
                 Assert.Equal("600001", QQInfo.gc);
                 Assert.Equal("技术交流群", Get<Label>(form, "lb_name").Text);
                 Assert.Equal(new[] { "30", "1", "3" }, new[] { "lb_count", "lb_page", "lb_totalPage" }.Select(n => Get<Label>(form, n).Text));
@@ -71,26 +75,31 @@ namespace QQCollect.Tests
                 var signedIn = Form1.chromeBrowser;
                 string cookies = QQRequest.cookieStr;
                 Form1.chromeBrowser = new CefSharp.WinForms.ChromiumWebBrowser("about:blank");
-                string message = null;
-                Timer closer = new Timer { Interval = 100 };
-                closer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (box != null)
-                    {
-                        message = box.Text;
-                        box.Close();
-                    }
-                };
-                closer.Start();
                 var task = new QunsCtroller().getQunInfo();
-                WaitFor(() => task.IsCompleted);
-                closer.Stop();
+                string message = CloseMessages(() => task.IsCompleted);
                 Form1.chromeBrowser = signedIn;
                 QQRequest.cookieStr = cookies;
                 Assert.Equal("提示", message);
                 Assert.Single(QunsCtroller.createQuns);
                 Assert.Single(QunsCtroller.joinQuns);
+            });
+        }
+
+        [Fact]
+        public void AFailedMemberLoadShowsAMessageAndAnEmptyList()
+        {
+            Ui(() =>
+            {
+                SignedIn();
+                string cookies = QQRequest.cookieStr;
+                // Without the skey cookie no bkn can be made, so the load fails.
+                QQRequest.cookieStr = "uin=o10001";
+                QQunForm form = Start(0);
+                string message = CloseMessages(() => !Get<Panel>(form, "pl_wait").Visible);
+                QQRequest.cookieStr = cookies;
+                Assert.Equal("提示", message);
+                Assert.Equal(new[] { "0", "0", "0" }, new[] { "lb_count", "lb_page", "lb_totalPage" }.Select(n => Get<Label>(form, n).Text));
+                form.Close();
             });
         }
 
