@@ -319,7 +319,8 @@ namespace QQCollect
 				return this.qunMemebers;
 			});
 			task.Start();
-			// Runs on the UI thread after the task ends; a faulted task shows a message instead.
+			// Runs on the UI thread after the task ends; a faulted task shows a message instead. The
+			// scheduler is hidden so that the web requests made inside queue no work behind it.
 			task.ContinueWith(delegate(Task<List<QunMemeber>> t)
 			{
 				this.pl_wait.Hide();
@@ -336,7 +337,7 @@ namespace QQCollect
 				}
 				this.addGridRow();
 				this.showPage();
-			}, TaskScheduler.FromCurrentSynchronizationContext());
+			}, System.Threading.CancellationToken.None, TaskContinuationOptions.HideScheduler, TaskScheduler.FromCurrentSynchronizationContext());
 		}
 
 		/// <summary>
