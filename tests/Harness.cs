@@ -150,6 +150,12 @@ namespace QQCollect.Tests
             return caption;
         }
 
+        /// <summary>The member count, the current page and the page total, as shown.</summary>
+        public static string[] Labels(QQunForm form)
+        {
+            return new[] { "lb_count", "lb_page", "lb_totalPage" }.Select(n => Get<Label>(form, n).Text).ToArray();
+        }
+
         public static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);

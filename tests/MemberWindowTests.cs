@@ -14,11 +14,6 @@ namespace QQCollect.Tests
     [Collection("service")]
     public class MemberWindowTests
     {
-        private static string[] Labels(QQunForm form)
-        {
-            return new[] { "lb_count", "lb_page", "lb_totalPage" }.Select(n => Get<Label>(form, n).Text).ToArray();
-        }
-
         private static IEnumerable<string> Shown(QQunForm form)
         {
             return Get<List<QunMemeber>>(form, "qunMemes").Select(m => m.QqNum);

@@ -39,7 +39,7 @@ namespace QQCollect.Tests
                 Assert.False(elsewhere, "rows were added off the UI thread");
                 Assert.Equal("600001", QQInfo.gc);
                 Assert.Equal("技术交流群", Get<Label>(form, "lb_name").Text);
-                Assert.Equal(new[] { "30", "1", "3" }, new[] { "lb_count", "lb_page", "lb_totalPage" }.Select(n => Get<Label>(form, n).Text));
+                Assert.Equal(new[] { "30", "1", "3" }, Labels(form));
                 DataGridView grid = Get<DataGridView>(form, "dg_grid");
                 Assert.Equal(13, grid.Rows.Count);
                 Assert.Equal("（群主）群主大人", grid.Rows[0].Cells[0].Value);
@@ -98,7 +98,7 @@ namespace QQCollect.Tests
                 string message = CloseMessages(() => !Get<Panel>(form, "pl_wait").Visible);
                 QQRequest.cookieStr = cookies;
                 Assert.Equal("提示", message);
-                Assert.Equal(new[] { "0", "0", "0" }, new[] { "lb_count", "lb_page", "lb_totalPage" }.Select(n => Get<Label>(form, n).Text));
+                Assert.Equal(new[] { "0", "0", "0" }, Labels(form));
                 form.Close();
             });
         }
