@@ -745,10 +745,9 @@ namespace QQCollect
 		}
 
 		/// <summary>
-		/// Cancels every key except digits and backspace, for the control this handler is attached
-		/// to.
+		/// Cancels every key except digits and backspace typed in the page box.
 		/// </summary>
-		private void bt_confirm_KeyPress(object sender, KeyPressEventArgs e)
+		private void tb_page_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsNumber(e.KeyChar) && e.KeyChar != '\b')
 			{
@@ -1512,7 +1511,7 @@ namespace QQCollect
 			this.bt_confirm.TabIndex = 38;
 			this.bt_confirm.TextAlign = ContentAlignment.MiddleCenter;
 			this.bt_confirm.Click += new EventHandler(this.bt_confirm_Click);
-			this.tb_page.KeyPress += new KeyPressEventHandler(this.bt_confirm_KeyPress);
+			this.tb_page.KeyPress += new KeyPressEventHandler(this.tb_page_KeyPress);
 			this.label7.AutoSize = true;
 			this.label7.Font = new Font("华文新魏", 11f, FontStyle.Bold, GraphicsUnit.Point, 134);
 			this.label7.ForeColor = Color.White;
