@@ -268,21 +268,12 @@ namespace QQCollect
 			Control.CheckForIllegalCrossThreadCalls = false;
 			Task<List<QunMemeber>> task = new Task<List<QunMemeber>>(delegate
 			{
-				Dictionary<string, string> dictionary = this.webCookies;
 				// Each ';'-separated pair is split at '=' and trimmed; a repeated cookie name
 				// would make Dictionary.Add throw inside the task.
-				string[] array = QQRequest.cookieStr.Split(new char[]
+				foreach (string cookie in QQRequest.cookieStr.Split(';'))
 				{
-					';'
-				});
-				for (int i = 0; i < array.Length; i++)
-				{
-					string text = array[i];
-					string[] array2 = text.Split(new char[]
-					{
-						'='
-					});
-					dictionary.Add(array2[0].Trim(), array2[1].Trim());
+					string[] pair = cookie.Split('=');
+					this.webCookies.Add(pair[0].Trim(), pair[1].Trim());
 				}
 				int num = 0;
 				int num2 = 20;
@@ -331,7 +322,7 @@ namespace QQCollect
 				}
 				this.qunMemes = t.Result;
 				// Fills qunMemeTotal so a later reset can restore the unfiltered list.
-				for (int k = 0; k < this.qunMemes.Count<QunMemeber>(); k++)
+				for (int k = 0; k < this.qunMemes.Count; k++)
 				{
 					this.qunMemeTotal.Add(this.qunMemes[k]);
 				}
@@ -347,9 +338,8 @@ namespace QQCollect
 		private void addGridRow()
 		{
 			this.dg_grid.Rows.Clear();
-			this.totalNum = this.qunMemes.Count<QunMemeber>();
-			foreach (QunMemeber item in (from o in this.qunMemes.Skip((this.currentPage - 1) * this.pageSize).Take(this.pageSize)
-			select o).ToList<QunMemeber>())
+			this.totalNum = this.qunMemes.Count;
+			foreach (QunMemeber item in this.qunMemes.Skip((this.currentPage - 1) * this.pageSize).Take(this.pageSize).ToList())
 			{
 				string text;
 				// G 0 and 1 map to male and female; every other value is shown as unknown.
@@ -427,17 +417,7 @@ namespace QQCollect
 				URL = QQUrl.QQun_MEMBERS,
 				Referer = "https://qun.qq.com/member.html",
 				Method = "POST",
-				Postdata = string.Concat(new string[]
-				{
-					"gc=",
-					QQInfo.gc,
-					"&st=",
-					st.ToString(),
-					"&end=",
-					end.ToString(),
-					"&sort=0&bkn=",
-					bkn
-				}),
+				Postdata = "gc=" + QQInfo.gc + "&st=" + st + "&end=" + end + "&sort=0&bkn=" + bkn,
 				Host = "qun.qq.com",
 				ContentType = "application/x-www-form-urlencoded; charset=UTF-8",
 				Cookie = QQRequest.cookieStr,
@@ -548,12 +528,12 @@ namespace QQCollect
 					list.Add(item2);
 				}
 			}
-			for (int i = 0; i < list.Count<QunMemeber>(); i++)
+			for (int i = 0; i < list.Count; i++)
 			{
 				this.searchMemes.Add(list[i]);
 			}
 			list.Clear();
-			for (int i = 0; i < this.searchMemes.Count<QunMemeber>(); i++)
+			for (int i = 0; i < this.searchMemes.Count; i++)
 			{
 				QunMemeber qunMemeber = this.searchMemes[i];
 				if (this.searchSex == qunMemeber.G)
@@ -570,18 +550,15 @@ namespace QQCollect
 				}
 			}
 			this.searchMemes.Clear();
-			for (int i = 0; i < list.Count<QunMemeber>(); i++)
+			for (int i = 0; i < list.Count; i++)
 			{
 				this.searchMemes.Add(list[i]);
 			}
 			list.Clear();
-			for (int i = 0; i < this.searchMemes.Count<QunMemeber>(); i++)
+			for (int i = 0; i < this.searchMemes.Count; i++)
 			{
 				QunMemeber qunMemeber2 = this.searchMemes[i];
-				string[] array = this.searchQage.Split(new char[]
-				{
-					'|'
-				});
+				string[] array = this.searchQage.Split('|');
 				// When the range is switched off, the first iteration copies every member and
 				// breaks, so the stage passes everything through. Example "1|3": Qage 1 and 2
 				// pass, 3 does not; "7|0" keeps 7 and above.
@@ -603,7 +580,7 @@ namespace QQCollect
 				}
 				else
 				{
-					for (int j = 0; j < this.searchMemes.Count<QunMemeber>(); j++)
+					for (int j = 0; j < this.searchMemes.Count; j++)
 					{
 						list.Add(this.searchMemes[j]);
 					}
@@ -611,19 +588,16 @@ namespace QQCollect
 				}
 			}
 			this.searchMemes.Clear();
-			for (int i = 0; i < list.Count<QunMemeber>(); i++)
+			for (int i = 0; i < list.Count; i++)
 			{
 				this.searchMemes.Add(list[i]);
 			}
 			list.Clear();
-			for (int i = 0; i < this.searchMemes.Count<QunMemeber>(); i++)
+			for (int i = 0; i < this.searchMemes.Count; i++)
 			{
 				int timeStamp = Tools.getTimeStamp();
 				QunMemeber qunMemeber3 = this.searchMemes[i];
-				string[] array2 = this.searchJoin.Split(new char[]
-				{
-					'|'
-				});
+				string[] array2 = this.searchJoin.Split('|');
 				if (array2[0] != "666666" && array2[1] != "666666")
 				{
 					int num3 = Convert.ToInt32(array2[0]);
@@ -645,7 +619,7 @@ namespace QQCollect
 				}
 				else
 				{
-					for (int j = 0; j < this.searchMemes.Count<QunMemeber>(); j++)
+					for (int j = 0; j < this.searchMemes.Count; j++)
 					{
 						list.Add(this.searchMemes[j]);
 					}
@@ -653,19 +627,16 @@ namespace QQCollect
 				}
 			}
 			this.searchMemes.Clear();
-			for (int i = 0; i < list.Count<QunMemeber>(); i++)
+			for (int i = 0; i < list.Count; i++)
 			{
 				this.searchMemes.Add(list[i]);
 			}
 			list.Clear();
-			for (int i = 0; i < this.searchMemes.Count<QunMemeber>(); i++)
+			for (int i = 0; i < this.searchMemes.Count; i++)
 			{
 				int timeStamp = Tools.getTimeStamp();
 				QunMemeber qunMemeber4 = this.searchMemes[i];
-				string[] array3 = this.searchSpeak.Split(new char[]
-				{
-					'|'
-				});
+				string[] array3 = this.searchSpeak.Split('|');
 				if (array3[0] != "666666" && array3[1] != "666666")
 				{
 					int num6 = Convert.ToInt32(array3[0]);
@@ -687,7 +658,7 @@ namespace QQCollect
 				}
 				else
 				{
-					for (int j = 0; j < this.searchMemes.Count<QunMemeber>(); j++)
+					for (int j = 0; j < this.searchMemes.Count; j++)
 					{
 						list.Add(this.searchMemes[j]);
 					}
@@ -695,7 +666,7 @@ namespace QQCollect
 				}
 			}
 			this.searchMemes.Clear();
-			for (int i = 0; i < list.Count<QunMemeber>(); i++)
+			for (int i = 0; i < list.Count; i++)
 			{
 				this.searchMemes.Add(list[i]);
 			}
@@ -703,7 +674,7 @@ namespace QQCollect
 			// qunMemes now refers to searchMemes itself; the next search clears it at its start
 			// and then resertData points qunMemes back at the full list.
 			this.qunMemes = this.searchMemes;
-			this.totalNum = this.qunMemes.Count<QunMemeber>();
+			this.totalNum = this.qunMemes.Count;
 			this.totalPage = Tools.conuntTotalPage(this.pageSize, this.totalNum);
 			this.addGridRow();
 		}
@@ -959,8 +930,7 @@ namespace QQCollect
 		{
 			if (this.Hidden)
 			{
-				Panel searchPanel = this.pl_search;
-				searchPanel.Height += 8;
+				this.pl_search.Height += 8;
 				if (this.pl_search.Height >= this.pl_searchHeight)
 				{
 					this.timer1.Stop();
@@ -970,8 +940,7 @@ namespace QQCollect
 			}
 			else
 			{
-				Panel searchPanel = this.pl_search;
-				searchPanel.Height -= 8;
+				this.pl_search.Height -= 8;
 				if (this.pl_search.Height <= 0)
 				{
 					this.timer1.Stop();
