@@ -275,11 +275,11 @@ namespace QQCollect
 					string[] pair = cookie.Split('=');
 					this.webCookies.Add(pair[0].Trim(), pair[1].Trim());
 				}
-				int num = 0;
-				int num2 = 20;
+				int st = 0;
+				int end = 20;
 				// The first request covers indexes 0 to 20, that is 21 members, and its count
 				// field gives the total.
-				dynamic d = DynamicJson.Parse(this.httpResult(num, num2));
+				dynamic d = DynamicJson.Parse(this.httpResult(st, end));
 				this.addQunMems(d.mems.ToString());
 				// A nonzero ec only shows a message; parsing and paging continue.
 				if (d.ec != 0)
@@ -287,24 +287,24 @@ namespace QQCollect
 					MessageBox.Show("请求失败,请重试", "提示");
 				}
 				this.totalNum = (int)d.count;
-				// num3 is the number of 21-member batches to request in all; the loop below
+				// batchCount is the number of 21-member batches to request in all; the loop below
 				// fetches the ones after the first.
-				int num3 = Tools.conuntTotalPage(21, this.totalNum);
+				int batchCount = Tools.conuntTotalPage(21, this.totalNum);
 				this.totalPage = Tools.conuntTotalPage(this.pageSize, this.totalNum);
 				this.currentPage = 1;
 				// Each pass moves the window by 21 and clamps its end to the total. Example with
 				// 50 members and three batches: 21–41, then 42–62 clamped to 42–50.
-				for (int j = 1; j < num3; j++)
+				for (int j = 1; j < batchCount; j++)
 				{
-					num += 21;
-					num2 = num + 20;
-					if (num2 > this.totalNum)
+					st += 21;
+					end = st + 20;
+					if (end > this.totalNum)
 					{
-						num2 = this.totalNum;
+						end = this.totalNum;
 					}
 					// Waits one second between consecutive requests.
 					System.Threading.Thread.Sleep(1000);
-					d = DynamicJson.Parse(this.httpResult(num, num2));
+					d = DynamicJson.Parse(this.httpResult(st, end));
 					this.addQunMems(d.mems.ToString());
 				}
 				return this.qunMemebers;
@@ -341,46 +341,46 @@ namespace QQCollect
 			this.totalNum = this.qunMemes.Count;
 			foreach (QunMemeber item in this.qunMemes.Skip((this.currentPage - 1) * this.pageSize).Take(this.pageSize).ToList())
 			{
-				string text;
+				string sexText;
 				// G 0 and 1 map to male and female; every other value is shown as unknown.
 				if (item.G == 0)
 				{
-					text = "男";
+					sexText = "男";
 				}
 				else if (item.G == 1)
 				{
-					text = "女";
+					sexText = "女";
 				}
 				else
 				{
-					text = "未知";
+					sexText = "未知";
 				}
-				string text2;
+				string roleTag;
 				// Role 0 and 1 get an owner or admin tag in front of the nickname; other roles get
 				// none.
 				if (item.Role == 0)
 				{
-					text2 = "（群主）";
+					roleTag = "（群主）";
 				}
 				else if (item.Role == 1)
 				{
-					text2 = "（管理员）";
+					roleTag = "（管理员）";
 				}
 				else
 				{
-					text2 = "";
+					roleTag = "";
 				}
-				string text3 = "";
+				string joinText = "";
 				// A JoinTime of 0 is shown as fixed early-date text instead of being converted.
 				if (item.JoinTime == 0)
 				{
-					text3 = "2012年5月以前";
+					joinText = "2012年5月以前";
 				}
 				else
 				{
-					text3 = Tools.uxtime(item.JoinTime);
+					joinText = Tools.uxtime(item.JoinTime);
 				}
-				string value = Tools.uxtime(item.LastSpeakTime);
+				string speakText = Tools.uxtime(item.LastSpeakTime);
 				// Downloads each shown member's avatar synchronously, one web request per row, so
 				// every redraw blocks while up to 13 images load.
 				Image avatar = Image.FromStream(new MemoryStream(new WebClient().DownloadData(QQUrl.AVATAR + item.QqNum + "&s=100")));
@@ -390,14 +390,14 @@ namespace QQCollect
 				// sex, q_age, join_time, last_speak_time.
 				this.dg_grid.Rows.Add(new object[]
 				{
-					text2 + item.Nick,
+					roleTag + item.Nick,
 					image,
 					item.Card,
 					item.QqNum,
-					text,
+					sexText,
 					item.Qage.ToString(),
-					text3,
-					value
+					joinText,
+					speakText
 				});
 			}
 			this.showPage();
@@ -433,8 +433,8 @@ namespace QQCollect
 		/// </summary>
 		private void addQunMems(string qunMemStr)
 		{
-			dynamic val = DynamicJson.Parse(qunMemStr);
-			foreach (dynamic item in (IEnumerable)val)
+			dynamic members = DynamicJson.Parse(qunMemStr);
+			foreach (dynamic item in (IEnumerable)members)
 			{
 				QunMemeber qunMemeber = new QunMemeber();
 				int level = (int)item.lv.level;
@@ -504,18 +504,18 @@ namespace QQCollect
 			// instead of narrowing the last result.
 			this.resertData();
 			List<QunMemeber> list = new List<QunMemeber>();
-			string text = this.tb_word.Text.Trim();
+			string word = this.tb_word.Text.Trim();
 			// The placeholder text and an empty box both skip the keyword stage.
-			if (text != "成名称或QQ" && text != string.Empty)
+			if (word != "成名称或QQ" && word != string.Empty)
 			{
 				foreach (QunMemeber item in this.qunMemes)
 				{
 					// Case-insensitive substring match against the account number, nickname and
 					// group card; any one match keeps the member.
-					bool flag = item.QqNum.ToUpper().Contains(text.ToUpper());
-					bool flag2 = item.Nick.ToUpper().Contains(text.ToUpper());
-					bool flag3 = item.Card.ToUpper().Contains(text.ToUpper());
-					if (flag | flag2 | flag3)
+					bool inNum = item.QqNum.ToUpper().Contains(word.ToUpper());
+					bool inNick = item.Nick.ToUpper().Contains(word.ToUpper());
+					bool inCard = item.Card.ToUpper().Contains(word.ToUpper());
+					if (inNum | inNick | inCard)
 					{
 						list.Add(item);
 					}
@@ -523,9 +523,9 @@ namespace QQCollect
 			}
 			else
 			{
-				foreach (QunMemeber item2 in this.qunMemebers)
+				foreach (QunMemeber item in this.qunMemebers)
 				{
-					list.Add(item2);
+					list.Add(item);
 				}
 			}
 			for (int i = 0; i < list.Count; i++)
@@ -557,25 +557,25 @@ namespace QQCollect
 			list.Clear();
 			for (int i = 0; i < this.searchMemes.Count; i++)
 			{
-				QunMemeber qunMemeber2 = this.searchMemes[i];
-				string[] array = this.searchQage.Split('|');
+				QunMemeber qunMemeber = this.searchMemes[i];
+				string[] range = this.searchQage.Split('|');
 				// When the range is switched off, the first iteration copies every member and
 				// breaks, so the stage passes everything through. Example "1|3": Qage 1 and 2
 				// pass, 3 does not; "7|0" keeps 7 and above.
-				if (array[0] != "666666" && array[1] != "666666")
+				if (range[0] != "666666" && range[1] != "666666")
 				{
-					int num = Convert.ToInt16(array[0]);
-					int num2 = Convert.ToInt16(array[1]);
-					if (num2 != 0)
+					int min = Convert.ToInt16(range[0]);
+					int max = Convert.ToInt16(range[1]);
+					if (max != 0)
 					{
-						if (qunMemeber2.Qage >= num && qunMemeber2.Qage < num2)
+						if (qunMemeber.Qage >= min && qunMemeber.Qage < max)
 						{
-							list.Add(qunMemeber2);
+							list.Add(qunMemeber);
 						}
 					}
-					else if (qunMemeber2.Qage >= num)
+					else if (qunMemeber.Qage >= min)
 					{
-						list.Add(qunMemeber2);
+						list.Add(qunMemeber);
 					}
 				}
 				else
@@ -596,25 +596,25 @@ namespace QQCollect
 			for (int i = 0; i < this.searchMemes.Count; i++)
 			{
 				int timeStamp = Tools.getTimeStamp();
-				QunMemeber qunMemeber3 = this.searchMemes[i];
-				string[] array2 = this.searchJoin.Split('|');
-				if (array2[0] != "666666" && array2[1] != "666666")
+				QunMemeber qunMemeber = this.searchMemes[i];
+				string[] range = this.searchJoin.Split('|');
+				if (range[0] != "666666" && range[1] != "666666")
 				{
-					int num3 = Convert.ToInt32(array2[0]);
-					int num4 = Convert.ToInt32(array2[1]);
+					int min = Convert.ToInt32(range[0]);
+					int max = Convert.ToInt32(range[1]);
 					// Elapsed seconds since joining. Example: a member who joined 45 days ago
 					// gives 3888000, which falls in 2592000–7776000.
-					int num5 = timeStamp - qunMemeber3.JoinTime;
-					if (num4 != 0)
+					int elapsed = timeStamp - qunMemeber.JoinTime;
+					if (max != 0)
 					{
-						if (num5 >= num3 && num5 < num4)
+						if (elapsed >= min && elapsed < max)
 						{
-							list.Add(qunMemeber3);
+							list.Add(qunMemeber);
 						}
 					}
-					else if (num5 >= num3)
+					else if (elapsed >= min)
 					{
-						list.Add(qunMemeber3);
+						list.Add(qunMemeber);
 					}
 				}
 				else
@@ -635,25 +635,25 @@ namespace QQCollect
 			for (int i = 0; i < this.searchMemes.Count; i++)
 			{
 				int timeStamp = Tools.getTimeStamp();
-				QunMemeber qunMemeber4 = this.searchMemes[i];
-				string[] array3 = this.searchSpeak.Split('|');
-				if (array3[0] != "666666" && array3[1] != "666666")
+				QunMemeber qunMemeber = this.searchMemes[i];
+				string[] range = this.searchSpeak.Split('|');
+				if (range[0] != "666666" && range[1] != "666666")
 				{
-					int num6 = Convert.ToInt32(array3[0]);
-					int num7 = Convert.ToInt32(array3[1]);
+					int min = Convert.ToInt32(range[0]);
+					int max = Convert.ToInt32(range[1]);
 					// The same comparison as the join stage, applied to the time since last
 					// speaking.
-					int num8 = timeStamp - qunMemeber4.LastSpeakTime;
-					if (num7 != 0)
+					int elapsed = timeStamp - qunMemeber.LastSpeakTime;
+					if (max != 0)
 					{
-						if (num8 >= num6 && num8 < num7)
+						if (elapsed >= min && elapsed < max)
 						{
-							list.Add(qunMemeber4);
+							list.Add(qunMemeber);
 						}
 					}
-					else if (num8 >= num6)
+					else if (elapsed >= min)
 					{
-						list.Add(qunMemeber4);
+						list.Add(qunMemeber);
 					}
 				}
 				else
@@ -987,7 +987,7 @@ namespace QQCollect
 
 		/// <summary>
 		/// Writes the current qunMemes, so a filtered view exports only the matching members.
-		/// array[0] is blank so that header indexes match column numbers 1–7, and data row j holds
+		/// headers[0] is blank so that header indexes match column numbers 1–7, and data row j holds
 		/// member j−2.
 		/// </summary>
 		private void bt_export_Click(object sender, EventArgs e)
@@ -1006,7 +1006,7 @@ namespace QQCollect
 			string fileName = saveFileDialog.FileName;
 			using (ExcelPackage excelPackage = new ExcelPackage())
 			{
-				string[] array = new string[]
+				string[] headers = new string[]
 				{
 					"",
 					"成员",
@@ -1032,17 +1032,17 @@ namespace QQCollect
 					excelRange.Style.Font.Name = "宋体";
 					excelRange.Style.Font.Bold = true;
 					excelRange.Style.Font.Size = 13f;
-					excelRange.Value = array[i];
+					excelRange.Value = headers[i];
 					excelRange.Style.Border.BorderAround(ExcelBorderStyle.Medium, Color.FromArgb(0, 0, 0));
 					excelRange.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
 					excelRange.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
 				}
 				// Ends as the last data row written; the footer goes two rows below it, or in row
 				// 3 when the list is empty.
-				int num = 0;
+				int lastRow = 0;
 				for (int j = 2; j < this.totalNum + 2; j++)
 				{
-					num = j;
+					lastRow = j;
 					excelWorksheet.Row(j).Height = 23.0;
 					for (int k = 1; k < 8; k++)
 					{
@@ -1103,19 +1103,19 @@ namespace QQCollect
 							}
 							if (k == 6)
 							{
-								string value2 = "";
+								string joinText = "";
 								int joinTime = this.qunMemes[j - 2].JoinTime;
 								// A JoinTime of 0 gets the same fixed early-date text that the
 								// grid shows.
 								if (joinTime == 0)
 								{
-									value2 = "2012年5月以前";
+									joinText = "2012年5月以前";
 								}
 								else
 								{
-									value2 = Tools.uxtime(joinTime);
+									joinText = Tools.uxtime(joinTime);
 								}
-								excelRange2.Value = value2;
+								excelRange2.Value = joinText;
 							}
 							if (k == 7)
 							{
@@ -1124,12 +1124,12 @@ namespace QQCollect
 						}
 					}
 				}
-				using (ExcelRange excelRange3 = excelWorksheet.Cells[num + 3, 5])
+				using (ExcelRange excelRange3 = excelWorksheet.Cells[lastRow + 3, 5])
 				{
 					excelRange3.Value = "如有问题请发邮箱: support@mail.example";
 					excelRange3.Style.Font.Size = 15f;
 					excelRange3.Style.Font.Name = "新宋体";
-					excelWorksheet.Row(num + 3).Height = 30.0;
+					excelWorksheet.Row(lastRow + 3).Height = 30.0;
 					excelRange3.Style.Font.Color.SetColor(ColorTranslator.FromHtml("#757171"));
 					excelRange3.Style.Font.Bold = true;
 					excelRange3.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
