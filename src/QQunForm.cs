@@ -263,9 +263,6 @@ namespace QQCollect
 			this.totalNum = 0;
 			this.lb_name.Text = QQInfo.gName;
 			this.showPage();
-			// The continuation below is scheduled back onto this UI thread, where it writes to the
-			// controls.
-			Control.CheckForIllegalCrossThreadCalls = false;
 			Task<List<QunMemeber>> task = new Task<List<QunMemeber>>(delegate
 			{
 				// Each ';'-separated pair is split at '=' and trimmed; a repeated cookie name
